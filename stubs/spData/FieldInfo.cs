@@ -1,5 +1,4 @@
 // A stand-in for the spData framework, which is not in the repository: only what spMapping calls.
-using System;
 
 namespace spData.Common.Mappings
 {
